@@ -1,0 +1,6 @@
+namespace PELDEBEX.ServerCluster.Server.Config
+{
+	public interface IRipServerConfiguration : IServerConfiguration
+	{
+	}
+}

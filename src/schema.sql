@@ -1,0 +1,5 @@
+CREATE TABLE ServerConfig (Id TEXT PRIMARY KEY, ServerType INTEGER UNIQUE, HostName TEXT, ActivationCode INTEGER, ConfigXml TEXT);
+CREATE TABLE ServerSetting (Id TEXT PRIMARY KEY, Key TEXT UNIQUE, Value TEXT);
+CREATE TABLE UserSetting (Id TEXT PRIMARY KEY, UserId TEXT, Key TEXT, Value TEXT, UNIQUE (UserId, Key));
+CREATE TABLE FormConfig (Id TEXT PRIMARY KEY, Name TEXT, ConfigXml TEXT);
+CREATE TABLE LocalAppSettings (Key TEXT PRIMARY KEY, Value TEXT);
