@@ -1,0 +1,6 @@
+namespace PELDEBEX.ServerCluster.Server.Config
+{
+	public class MessageServerConfiguration : ServerConfiguration, IMessageServerConfiguration
+	{
+	}
+}

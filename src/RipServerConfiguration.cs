@@ -1,0 +1,6 @@
+namespace PELDEBEX.ServerCluster.Server.Config
+{
+	public class RipServerConfiguration : ServerConfiguration, IRipServerConfiguration
+	{
+	}
+}
